@@ -35,7 +35,7 @@ public class ObjectPooling : MonoBehaviour {
         }
         else {
             // No free copy, so the pool grows by one, and it never shrinks.
-            obj = (GameObject)Instantiate(objectToPool, Vector3.zero, Quaternion.identity);
+            obj = Instantiate(objectToPool, Vector3.zero, Quaternion.identity);
             obj.transform.parent = transform;
             objectArrayList.Add(obj);
             return obj;

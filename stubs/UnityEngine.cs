@@ -5,8 +5,8 @@ namespace UnityEngine;
 
 public class Object
 {
-    public static Object Instantiate(GameObject original, Vector3 position, Quaternion rotation) =>
-        new GameObject { activeSelf = original.activeSelf };
+    public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : GameObject, new() =>
+        new T { activeSelf = original.activeSelf };
 }
 
 public class GameObject : Object
